@@ -3,6 +3,8 @@ using SM_UniLog_2_Tool;
 
 namespace SM_UniLog_2_Tool
 {
+	public enum InitialCrcValue { Zeros, NonZero1 = 0xffff, NonZero2 = 0x1D0F }
+
 	/// <summary>
 	/// Table-driven, MSB-first CRC-16 with polynomial 0x1021 (4129), no reflection and no final
 	/// XOR. Empty input returns the initial value.

@@ -23,6 +23,62 @@ namespace SM_UniLog_2_Tool
             Application.Run(new Form1(args));
         }
 
+        const int FUTABA_SLOTS = 10;
+        const UInt16 FIRMWARE_MINIMUM = 100;
+        const byte P2BUS_SENSOR_RESET_ADDRESS = 1;
+
+        enum AmpelFarbe { Rot, Gelb, Gruen }
+
+        ComManager ComPort = new ComManager();
+        Einstellungen myEinstellungen = new Einstellungen();
+        System.Collections.Generic.List<MinMax> _minmax = new System.Collections.Generic.List<MinMax>();
+        string DefaultCOMPort;
+        bool Events_starten;
+        bool Firmware_update_gefragt;
+
+        public Form1(string[] args)
+        {
+            InitializeComponent();
+
+            comboBoxCOMPort.Items.AddRange(ComPort.listPorts());
+            comboBoxDatenrate.Items.AddRange(myEinstellungen.Datenraten);
+            comboBoxStromsensor.Items.AddRange(myEinstellungen.Stromsensor);
+            comboBoxA1Modus.Items.AddRange(myEinstellungen.AxModus);
+            comboBoxA2Modus.Items.AddRange(myEinstellungen.AxModus);
+            comboBoxA3Modus.Items.AddRange(myEinstellungen.AxModus);
+            comboBoxLimiterModus.Items.AddRange(myEinstellungen.LimiterModus);
+            comboBoxMin_Max_per_Rx.Items.AddRange(myEinstellungen.Rx_Steuerung);
+            comboBoxTelemetrie_Auswahl.Items.AddRange(myEinstellungen.Telemetrie_Auswahl);
+            comboBoxKapazitaetsmessung.Items.AddRange(myEinstellungen.Kapazitaetsmessung);
+            comboBoxStromoffset_Modus.Items.AddRange(myEinstellungen.Stromoffset_Modus);
+            comboBoxVarioTon.Items.AddRange(myEinstellungen.Varioton);
+            comboBoxVarioFilter.Items.AddRange(myEinstellungen.Variofilter);
+            comboBoxVarioausbeiMotor.Items.AddRange(myEinstellungen.VarioausbeiMotor);
+            comboBoxsanftesNullen.Items.AddRange(myEinstellungen.sanftes_Nullen_aus);
+            comboBoxStopmodus.Items.AddRange(myEinstellungen.Stopmodus);
+            comboBox_A1Alarm_Richtung.Items.AddRange(myEinstellungen.A_Alarm_Richtung);
+            comboBox_A2Alarm_Richtung.Items.AddRange(myEinstellungen.A_Alarm_Richtung);
+            comboBox_A3Alarm_Richtung.Items.AddRange(myEinstellungen.A_Alarm_Richtung);
+            foreach (Control c in groupBoxM_Link_Adressen.Controls)
+            {
+                if (c is ComboBox)
+                    for (int i = 0; i <= 16; i++) ((ComboBox)c).Items.Add(ConvertMlink(i.ToString()));
+            }
+
+            putRanges();
+            initConfiguration();
+            setAmpel(AmpelFarbe.Rot);
+
+            if (myEinstellungen.SearchForOnlineUpdate == "ja")
+            {
+                upctrlMain.checkForUpdatesCompleted += upctrlMain_checkForUpdatesCompleted;
+                upctrlMain.updateFound += upctrlMain_updateFound;
+                upctrlMain.checkForUpdatesAsync();
+            }
+
+            Shown += delegate { searchFirmwareUpdate(false); };
+        }
+
         private void btnEnd_Click(object sender, EventArgs e)
         {
             saveConfiguration();
