@@ -31,9 +31,10 @@ namespace updateSystemDotNet
 		public event EventHandler<appEventArgs.checkForUpdatesCompletedEventArgs> checkForUpdatesCompleted;
 		public event EventHandler<appEventArgs.updateFoundEventArgs> updateFound;
 
+		// This stand-in is compiled into the program, so its assembly carries the program's version.
 		Version currentVersion()
 		{
-			return Assembly.GetEntryAssembly().GetName().Version;
+			return typeof(updateController).Assembly.GetName().Version;
 		}
 
 		Version newestVersion()
