@@ -42,14 +42,18 @@ namespace SM_UniLog_2_Tool.Tests
 		}
 
 		[Fact]
-		public void Configuration_KeepsComPortAndUpdateChoices()
+		public void Configuration_KeepsComPortAndUpdateChoices_AndEndSavesAndCloses()
 		{
 			new Card();
+			Card.Write(Card.Record());
 			using (Form1 f = new Form1(new string[0]))
 			{
+				f.Show();
 				f.Get<ComboBox>("comboBoxCOMPort").Text = "/dev/ttyUSB3";
 				f.Get<CheckBox>("checkBoxSearchForFirmwareUpdate").Checked = true;
-				f.Press("btnSave");
+				f.Press("btnEnd");
+				Application.DoEvents();
+				Assert.False(f.Visible);
 			}
 			Properties.Settings.Default.Reload();
 			Assert.Equal("ja", Properties.Settings.Default.SearchForFirmwareUpdate);
