@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-# Stand-in for the serial-attached telemetry data logger (SM UniLog 2).
+# Stand-in for the serial-attached telemetry data logger.
 # Serves ComManager over a pseudo-terminal linked to /dev/ttyUSB9 (or argv[1]).
 # 't' -> 'G'; ESC[A/B/C/D -> one menu screen ending in NUL; ESC[NUL is ignored.
 import os, sys, tty, time, signal, errno
