@@ -5,7 +5,6 @@
 using System;
 using System.ComponentModel;
 using System.Net;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace updateSystemDotNet.appEventArgs

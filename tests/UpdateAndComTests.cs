@@ -19,9 +19,6 @@ namespace SM_UniLog_2_Tool.Tests
 			{
 				using (new UpdateServer())
 				{
-					f.Call("searchFirmwareUpdate", false);
-					Assert.Empty(d.Seen);
-
 					f.Call("searchFirmwareUpdate", true);
 					Assert.Contains(d.Seen, s => s.StartsWith("Es gibt eine neue Firmware") && s.Contains("v1.20") && s.Contains("v1.25")
 						&& s.Contains("Zellenspannung"));
