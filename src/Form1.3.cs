@@ -337,7 +337,8 @@ namespace SM_UniLog_2_Tool
 		}
 		/// <summary>
 		/// searchPort tries every port with a 1 s timeout and returns an empty string when none
-		/// answers. In that case the combo box keeps its previous text.
+		/// answers. In that case the combo box keeps its previous text, the status says
+		/// "Comport Fehler" and the power-supply hint is shown.
 		/// </summary>
 		void btnListPorts_Click(object sender, EventArgs e)
 		{
@@ -350,8 +351,8 @@ namespace SM_UniLog_2_Tool
 				comboBoxCOMPort.Text = win32;
 			}
 			Cursor.Current = Cursors.Default;
-			textBoxComMessage.Text = "Comport geöffnet";
-			richTextBox_Hinweis_Stromversorgung.Visible = false;
+			textBoxComMessage.Text = win32 != "" ? "Comport geöffnet" : "Comport Fehler";
+			richTextBox_Hinweis_Stromversorgung.Visible = win32 == "";
 		}
 
 		/// <summary>

@@ -93,7 +93,7 @@ namespace SM_UniLog_2_Tool.Tests
 		}
 
 		[Fact]
-		public void OpeningNoOrAMissingPort_FailsAndLeavesThePortClosed()
+		public void OpeningNoOrAMissingPort_OrSearchingWithoutLogger_Fails()
 		{
 			ComManager port = new ComManager();
 			Assert.False(port.open("", 1000));
@@ -103,10 +103,17 @@ namespace SM_UniLog_2_Tool.Tests
 
 			new Card();
 			using (Form1 f = new Form1(new string[0]))
+			using (new Dialogs(DialogResult.No))
 			{
 				f.Get<ComboBox>("comboBoxCOMPort").Text = "/dev/ttyUSB_fehlt";
 				f.Press("btnOpenPort");
 				Assert.Equal("Comport Fehler", f.Get<TextBox>("textBoxComMessage").Text);
+
+				f.Show();
+				f.Get<TabControl>("TabPageKonverter").SelectedIndex = 1;
+				f.Press("btnListPorts");
+				Assert.Equal("Comport Fehler", f.Get<TextBox>("textBoxComMessage").Text);
+				Assert.True(f.Get<RichTextBox>("richTextBox_Hinweis_Stromversorgung").Visible);
 			}
 		}
 	}
