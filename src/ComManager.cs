@@ -136,13 +136,16 @@ namespace SM_UniLog_2_Tool
 
 				// Handshake: if no byte arrives within the timeout, ReadByte throws. A reply of
 				// 'G' switches to infinite timeouts. Any other byte still returns true but keeps
-				// the finite timeouts.
+				// the finite timeouts. DataReceived is detached meanwhile so that its ReadTo
+				// cannot take the reply byte.
+				comPort.DataReceived -= comPort_DataReceived;
 				WriteData("t");
 				if (comPort.ReadByte() == 0x47 /* G */)
 				{
 					comPort.ReadTimeout = -1;
 					comPort.WriteTimeout = -1;
 				}
+				comPort.DataReceived += comPort_DataReceived;
 				return true;
 
 			}
