@@ -176,7 +176,7 @@ namespace SM_UniLog_2_Tool
                     {
                         if (ManuelleSuche)
                         {
-                            if (new_version != myEinstellungen.Einstellung.u16_Firmwareversion)
+                            if ((myEinstellungen.Einstellung.u16_Firmwareversion != 0) && (new_version > myEinstellungen.Einstellung.u16_Firmwareversion))
                             {
                                 MessageBox.Show("Die neueste Version v" + String.Format(ci, "{0:0.00}", new_version / 100.0) +
                                     " ist bereits auf der Speicherkarte.\r\nBitte starten Sie den UniLog 2 mit dieser Speicherkarte um das Update zu installieren.",
@@ -189,7 +189,11 @@ namespace SM_UniLog_2_Tool
                         }
                     }
                 }
-                catch (Exception ) { }
+                catch (Exception )
+                {
+                    MessageBox.Show("Es konnte nicht online nach Updates gesucht werden.\r\n" + "Bitte überprüfen Sie Ihre Internetverbindung.", "Update Suche fehlgeschlagen!");
+                    return false;
+                }
             }
 
             return true;// kein Fehler bei der Suche ?
