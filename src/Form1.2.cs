@@ -86,6 +86,7 @@ namespace SM_UniLog_2_Tool
                         break;
                     case "FrSky":
                         numericUpDownFrSky_Adresse.Visible = true;
+                        labelFrSky_ID.Text = "ID (0x" + convertFrSky_Adresse((UInt16)numericUpDownFrSky_Adresse.Value) + ")";
                         labelFrSky_ID.Visible = true;
                         break;
                     case "Spektrum":
@@ -106,9 +107,8 @@ namespace SM_UniLog_2_Tool
                             myEinstellungen.Einstellung = mystruct;
                         }
 
-                        // PowerBox shows its address in labelFrSky_ID. numericUpDownChanged also
-                        // writes this label with the FrSky ID, so whichever handler runs last
-                        // decides the text; fillFields calls textChanged last.
+                        // PowerBox shows its address in labelFrSky_ID. numericUpDownChanged
+                        // writes the FrSky ID there only for other systems.
                         labelFrSky_ID.Text = "Adresse " + myEinstellungen.Einstellung.u8_P2Bus_Adresse.ToString();
                         labelFrSky_ID.Visible = true;
                         break;
@@ -152,8 +152,8 @@ namespace SM_UniLog_2_Tool
         }
 
         /// <summary>
-        /// Shared handler for numeric fields. It also refreshes the derived motor pole count and
-        /// the FrSky ID label.
+        /// Shared handler for numeric fields. It also refreshes the derived motor pole count and,
+        /// unless PowerBox is selected, the FrSky ID label.
         /// </summary>
         private void numericUpDownChanged(object sender, EventArgs e)
         {
@@ -163,7 +163,8 @@ namespace SM_UniLog_2_Tool
                 btnEinstSichern.BackColor = Color.Red;
                 // Motor poles are twice the blade count, for example 7 gives 14.
                 textBoxMotorpole.Text = Convert.ToString(2 * numericUpDownPropblaetter.Value);
-                labelFrSky_ID.Text = "ID (0x" + convertFrSky_Adresse((UInt16)numericUpDownFrSky_Adresse.Value) + ")";
+                if (comboBoxTelemetrie_Auswahl.Text != "PowerBox")
+                    labelFrSky_ID.Text = "ID (0x" + convertFrSky_Adresse((UInt16)numericUpDownFrSky_Adresse.Value) + ")";
             }
         }
 
@@ -575,8 +576,7 @@ namespace SM_UniLog_2_Tool
                 // nothing while Events_starten is false.
                 Events_starten = true;
 
-                // Order matters: textChanged runs last, so for PowerBox its address text in
-                // labelFrSky_ID replaces the FrSky ID written here.
+                // For PowerBox, textChanged writes its address text into labelFrSky_ID.
                 numericUpDownChanged(this, new EventArgs()); //Motorpole, FrSky-ID
                 CheckStateChanged(this, new EventArgs()); //Jeti EX Werte, Uhr stellen Hinweis
                 textChanged(this, new EventArgs()); //Spektrum, M-Link, Futaba, Jeti EX, PowerBox
