@@ -59,14 +59,14 @@ namespace SM_UniLog_2_Tool
 			s.u16_Kapazitaetsmessung = u16Convert(comboBoxKapazitaetsmessung, myEinstellungen.Kapazitaetsmessung);
 			s.u16_Stromoffset_Modus = u16Convert(comboBoxStromoffset_Modus, myEinstellungen.Stromoffset_Modus);
 
-			// Scaled by FUTABA_SLOTS. The product must fit 0..65535 or the conversion throws.
-			s.u16_Vario_Schwelle_Steigen = Convert.ToUInt16((numericUpDownVarioSchwelle_Steigen.Value) * FUTABA_SLOTS);
-			s.u16_Vario_Schwelle_Sinken = Convert.ToUInt16(numericUpDownVarioSchwelle_Sinken.Value * FUTABA_SLOTS);
+			// Stored in tenths. The product must fit 0..65535 or the conversion throws.
+			s.u16_Vario_Schwelle_Steigen = Convert.ToUInt16(numericUpDownVarioSchwelle_Steigen.Value * 10);
+			s.u16_Vario_Schwelle_Sinken = Convert.ToUInt16(numericUpDownVarioSchwelle_Sinken.Value * 10);
 
 			s.u16_FrSky_Adresse = Convert.ToUInt16(numericUpDownFrSky_Adresse.Value);
-			// Stored as (factor - 1) scaled, so a factor of 1 gives 0. A factor below 1 gives a
+			// Stored as (factor - 1) in tenths, so a factor of 1 gives 0. A factor below 1 gives a
 			// negative value and throws.
-			s.u16_Vario_Faktor = Convert.ToUInt16((numericUpDownVario_Faktor.Value - 1) * FUTABA_SLOTS);
+			s.u16_Vario_Faktor = Convert.ToUInt16((numericUpDownVario_Faktor.Value - 1) * 10);
 			s.u16_Vario_Ton = u16Convert(comboBoxVarioTon, myEinstellungen.Varioton);
 			s.u16_Vario_aus_bei_Motor = u16Convert(comboBoxVarioausbeiMotor, myEinstellungen.VarioausbeiMotor);
 			s.u16_Stopmodus = u16Convert(comboBoxStopmodus, myEinstellungen.Stopmodus);

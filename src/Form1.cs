@@ -23,7 +23,6 @@ namespace SM_UniLog_2_Tool
             Application.Run(new Form1(args));
         }
 
-        const int FUTABA_SLOTS = 10;
         const UInt16 FIRMWARE_MINIMUM = 100;
         const byte P2BUS_SENSOR_RESET_ADDRESS = 1;
 
@@ -621,13 +620,13 @@ namespace SM_UniLog_2_Tool
 
         private void putRanges()
         {
-            MinMax _mm = new MinMax(numericUpDownHoehe.Name, FUTABA_SLOTS, 4000);
+            MinMax _mm = new MinMax(numericUpDownHoehe.Name, 10, 4000);
             _minmax.Add(_mm);
             _mm = new MinMax(numericUpDownStrom.Name, 1, 400);
             _minmax.Add(_mm);
-            _mm = new MinMax(numericUpDownStartSpannung.Name, FUTABA_SLOTS, 600);
+            _mm = new MinMax(numericUpDownStartSpannung.Name, 10, 600);
             _minmax.Add(_mm);
-            _mm = new MinMax(numericUpDownSpannung.Name, FUTABA_SLOTS, 600);
+            _mm = new MinMax(numericUpDownSpannung.Name, 10, 600);
             _minmax.Add(_mm);
             _mm = new MinMax(numericUpDownRxSpannung.Name, 300, 800);
             _minmax.Add(_mm);
@@ -699,7 +698,7 @@ namespace SM_UniLog_2_Tool
             numericUpDownGetriebeFaktor.Value = 1.00M;
             numericUpDownVarioSchwelle_Steigen.Value = 0.0M;
             numericUpDownVarioSchwelle_Sinken.Value = 0.0M;
-            numericUpDownVario_Faktor.Value = FUTABA_SLOTS * 0.10M ;
+            numericUpDownVario_Faktor.Value = 1.00M;
             numericUpDownEnergieLimit.Value = 1000;
             comboBoxVarioTon.Text = "auf/ab";
             comboBoxVarioFilter.Text = "mittel";
