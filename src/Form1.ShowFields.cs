@@ -19,12 +19,11 @@ namespace SM_UniLog_2_Tool
             // loading does not mark the settings as changed.
             if (Events_starten)
             {
-                var my = sender.GetType();
                 // The type is compared by its exact full name, so a subclass of TextBox,
                 // MaskedTextBox or ComboBox never counts as a change.
-                String my_String_0 = my.ToString();
+                String typeName = sender.GetType().ToString();
                 //TextBox
-                if (my_String_0 == "System.Windows.Forms.TextBox" && ((TextBox)sender).Modified)
+                if (typeName == "System.Windows.Forms.TextBox" && ((TextBox)sender).Modified)
                 {
                     // Modified is true only for user edits; setting Text from code leaves it
                     // false, so loaded values are not counted as changes.
@@ -32,13 +31,13 @@ namespace SM_UniLog_2_Tool
                     btnEinstSichern.BackColor = System.Drawing.Color.Red;
                 }
                 //MaskedTextbox
-                if (my_String_0 == "System.Windows.Forms.MaskedTextBox" && ((MaskedTextBox)sender).MaskFull)
+                if (typeName == "System.Windows.Forms.MaskedTextBox" && ((MaskedTextBox)sender).MaskFull)
                 {
                     myEinstellungen.Changed = true;
                     btnEinstSichern.BackColor = System.Drawing.Color.Red;
                 }
                 //ComboBox
-                if (my_String_0 == "System.Windows.Forms.ComboBox")
+                if (typeName == "System.Windows.Forms.ComboBox")
                 {
                     myEinstellungen.Changed = true;
                     btnEinstSichern.BackColor = System.Drawing.Color.Red;
