@@ -345,14 +345,14 @@ namespace SM_UniLog_2_Tool
 			ComPort.DisplayWindow = textBox1;
 			textBoxComMessage.Text = "suche UniLog 2";
 			Cursor.Current = Cursors.WaitCursor;
-			String win32 = ComPort.searchPort(this);
-			if (win32 != "")
+			String port = ComPort.searchPort(this);
+			if (port != "")
 			{
-				comboBoxCOMPort.Text = win32;
+				comboBoxCOMPort.Text = port;
 			}
 			Cursor.Current = Cursors.Default;
-			textBoxComMessage.Text = win32 != "" ? "Comport geöffnet" : "Comport Fehler";
-			richTextBox_Hinweis_Stromversorgung.Visible = win32 == "";
+			textBoxComMessage.Text = port != "" ? "Comport geöffnet" : "Comport Fehler";
+			richTextBox_Hinweis_Stromversorgung.Visible = port == "";
 		}
 
 		/// <summary>
