@@ -298,7 +298,7 @@ namespace SM_UniLog_2_Tool
 
         private bool getEinstellungen()
         {
-            bool local_copy = true;
+            bool auf_Speicherkarte = true;
             string PathToIni = myEinstellungen.PathToIni + ":\\BRITEVEX UniLog 2 setup\\BRITEVEX UniLog 2.ini";
 
             if (!Directory.Exists(myEinstellungen.PathToIni + ":\\BRITEVEX UniLog 2 setup"))
@@ -309,19 +309,17 @@ namespace SM_UniLog_2_Tool
                     folderBrowserDialog1.Description = "Bitte geben Sie den Pfad zur UniLog 2 Speicherkarte an.\r\nWenn die Karte noch nicht am PC angeschlossen ist, bitte jetzt einstecken.";
                     folderBrowserDialog1.ShowNewFolderButton = false;
 
-                    local_copy = true;
+                    auf_Speicherkarte = true;
 
                     if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
                     {
                         bool neu_waehlen = false;
 
-                        foreach (DriveInfo drivers in DriveInfo.GetDrives())
+                        foreach (DriveInfo drive in DriveInfo.GetDrives())
                         {
-                            if (drivers.Name.Substring(0, 1) == folderBrowserDialog1.SelectedPath.Substring(0, 1))
+                            if (drive.Name.Substring(0, 1) == folderBrowserDialog1.SelectedPath.Substring(0, 1))
                             {
-                                DriveType dt = drivers.DriveType;
-
-                                if (dt.ToString() != "Removable")
+                                if (drive.DriveType != DriveType.Removable)
                                 {
                                     if (MessageBox.Show("Das gewählte Laufwerk ist keine Speicherkarte.\r\nWollen Sie trotzdem weitermachen?\r\nDie Datei wird dann nur zum Lesen geöffnet.", "falsches Laufwerk", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                                     {
@@ -329,7 +327,7 @@ namespace SM_UniLog_2_Tool
                                         break;
                                     }
 
-                                    local_copy = false;
+                                    auf_Speicherkarte = false;
 
                                     OpenFileDialog ofd = new OpenFileDialog();
                                     ofd.RestoreDirectory = false;
@@ -347,7 +345,7 @@ namespace SM_UniLog_2_Tool
                         if (neu_waehlen)
                             continue;
 
-                        if (local_copy)
+                        if (auf_Speicherkarte)
                         { 
                             myEinstellungen.PathToIni = folderBrowserDialog1.SelectedPath.Substring(0, 1);
                             PathToIni = myEinstellungen.PathToIni + ":\\BRITEVEX UniLog 2 setup\\BRITEVEX UniLog 2.ini";
@@ -373,7 +371,7 @@ namespace SM_UniLog_2_Tool
                 }
             }
 
-            if ((local_copy) && (!File.Exists(myEinstellungen.PathToIni + ":\\BRITEVEX UniLog 2 setup\\BRITEVEX UniLog 2.ini")))
+            if ((auf_Speicherkarte) && (!File.Exists(myEinstellungen.PathToIni + ":\\BRITEVEX UniLog 2 setup\\BRITEVEX UniLog 2.ini")))
             {
                 if (MessageBox.Show("Auf der Speicherkarte ist keine Einstellungsdatei vorhanden.\r\nWollen Sie eine anlegen?", "Keine Einstellungsdatei gefunden", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
@@ -418,7 +416,7 @@ namespace SM_UniLog_2_Tool
 
             if (myEinstellungen.read(myEinstellungen, PathToIni) != null)
             {
-                if (local_copy)
+                if (auf_Speicherkarte)
                     setAmpel(AmpelFarbe.Gruen);
                 else
                     setAmpel(AmpelFarbe.Rot);
