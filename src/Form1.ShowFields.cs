@@ -281,34 +281,34 @@ namespace SM_UniLog_2_Tool
                 else
                     checkBoxAutostartZeit.Checked = false;
 
-                numericUpDownAutostartStrom.Value = (Decimal)myEinstellungen.Einstellung.u16_Autostart_Strom;
+                numericUpDownAutostartStrom.Value = myEinstellungen.Einstellung.u16_Autostart_Strom;
 
                 comboBoxAutostartRx.Text = ConvertAutostartRx(myEinstellungen.Einstellung.u16_Autostart_Rx.ToString());
-                numericUpDownAutostartZeit.Value = (Decimal)myEinstellungen.Einstellung.u16_Autostart_Zeit;
+                numericUpDownAutostartZeit.Value = myEinstellungen.Einstellung.u16_Autostart_Zeit;
                 //Allgemein
                 comboBoxStromsensor.Text = convertStromsensor(myEinstellungen.Einstellung.u16_Stromsensor);
                 comboBoxA1Modus.Text = convertAxModus(myEinstellungen.Einstellung.u16_A1_Modus);
                 comboBoxA2Modus.Text = convertAxModus(myEinstellungen.Einstellung.u16_A2_Modus);
                 comboBoxA3Modus.Text = convertAxModus(myEinstellungen.Einstellung.u16_A3_Modus);
-                numericUpDownPropblaetter.Value = (Decimal)myEinstellungen.Einstellung.u16_Blatt_Polzahl;
+                numericUpDownPropblaetter.Value = myEinstellungen.Einstellung.u16_Blatt_Polzahl;
                 // Stored times 100, for example 250 gives 2.50.
-                numericUpDownGetriebeFaktor.Value = (Decimal)((double)myEinstellungen.Einstellung.u16_Getriebe_Faktor * 0.01);
+                numericUpDownGetriebeFaktor.Value = (Decimal)(myEinstellungen.Einstellung.u16_Getriebe_Faktor * 0.01);
                 comboBoxLimiterModus.Text = convertLimiterModus(myEinstellungen.Einstellung.u16_Limiter_Modus);
-                numericUpDownEnergieLimit.Value = (Decimal)myEinstellungen.Einstellung.u16_Energie_Limit;
+                numericUpDownEnergieLimit.Value = myEinstellungen.Einstellung.u16_Energie_Limit;
                 comboBoxMin_Max_per_Rx.Text = convertRx_Steuerung(myEinstellungen.Einstellung.u16_Min_Max_per_Rx);
                 comboBoxTelemetrie_Auswahl.Text = convertTelemetrie_Auswahl(myEinstellungen.Einstellung.u16_Telemetrie_Auswahl);
                 comboBoxKapazitaetsmessung.Text = convertKapazitaetsmessung(myEinstellungen.Einstellung.u16_Kapazitaetsmessung);
                 comboBoxStromoffset_Modus.Text = convertStromoffset_Modus(myEinstellungen.Einstellung.u16_Stromoffset_Modus);
                 // Vario thresholds are stored in tenths, for example 15 gives 1.5.
-                numericUpDownVarioSchwelle_Steigen.Value = (Decimal)((double)myEinstellungen.Einstellung.u16_Vario_Schwelle_Steigen * 0.1);
-                numericUpDownVarioSchwelle_Sinken.Value = (Decimal)((double)myEinstellungen.Einstellung.u16_Vario_Schwelle_Sinken * 0.1);
+                numericUpDownVarioSchwelle_Steigen.Value = (Decimal)(myEinstellungen.Einstellung.u16_Vario_Schwelle_Steigen * 0.1);
+                numericUpDownVarioSchwelle_Sinken.Value = (Decimal)(myEinstellungen.Einstellung.u16_Vario_Schwelle_Sinken * 0.1);
                 // 0 is treated as unset and shown as 0x15.
                 if (myEinstellungen.Einstellung.u16_FrSky_Adresse == 0)
                     numericUpDownFrSky_Adresse.Value = 0x15;
                 else
-                    numericUpDownFrSky_Adresse.Value = (Decimal)myEinstellungen.Einstellung.u16_FrSky_Adresse;
+                    numericUpDownFrSky_Adresse.Value = myEinstellungen.Einstellung.u16_FrSky_Adresse;
                 // Stored as tenths above 1, for example 5 gives 1.5.
-                numericUpDownVario_Faktor.Value = (Decimal)((double)myEinstellungen.Einstellung.u16_Vario_Faktor * 0.1 + 1);
+                numericUpDownVario_Faktor.Value = (Decimal)(myEinstellungen.Einstellung.u16_Vario_Faktor * 0.1 + 1);
                 comboBoxVarioTon.Text = convertVarioTon(myEinstellungen.Einstellung.u16_Vario_Ton);
                 comboBoxVarioausbeiMotor.Text = convertVarioausbeiMotor(myEinstellungen.Einstellung.u16_Vario_aus_bei_Motor);
                 comboBoxsanftesNullen.Text = convertsanftesNullen(myEinstellungen.Einstellung.u8_sanftes_Nullen_aus);
@@ -403,21 +403,21 @@ namespace SM_UniLog_2_Tool
                 else
                     checkBoxrpmmax.Checked = false;
 
-                numericUpDownStrom.Value = (Decimal)myEinstellungen.Einstellung.i16_Strom_Alarm;
+                numericUpDownStrom.Value = myEinstellungen.Einstellung.i16_Strom_Alarm;
                 // The start voltage and voltage alarms are stored in tenths, for example 111 gives
                 // 11.1.
-                numericUpDownStartSpannung.Value = (Decimal)((double)myEinstellungen.Einstellung.i16_Startspannung_Alarm * 0.1);
-                numericUpDownSpannung.Value = (Decimal)((double)myEinstellungen.Einstellung.i16_Spannung_Alarm * 0.1);
-                numericUpDownKapazitaet.Value = (Decimal)myEinstellungen.Einstellung.i16_Kapazitaet_Alarm;
-                numericUpDownHoehe.Value = (Decimal)myEinstellungen.Einstellung.i16_Hoehe_Alarm;
+                numericUpDownStartSpannung.Value = (Decimal)(myEinstellungen.Einstellung.i16_Startspannung_Alarm * 0.1);
+                numericUpDownSpannung.Value = (Decimal)(myEinstellungen.Einstellung.i16_Spannung_Alarm * 0.1);
+                numericUpDownKapazitaet.Value = myEinstellungen.Einstellung.i16_Kapazitaet_Alarm;
+                numericUpDownHoehe.Value = myEinstellungen.Einstellung.i16_Hoehe_Alarm;
                 // The Rx voltage and cell voltage alarms are stored in hundredths, for example 350
                 // gives 3.50.
-                numericUpDownRxSpannung.Value = (Decimal)((double)myEinstellungen.Einstellung.i16_Rx_Spannung_Alarm * 0.01);
-                numericUpDownZellenSpannung.Value = (Decimal)((double)myEinstellungen.Einstellung.i16_Zellenspannung_Alarm * 0.01);
-                numericUpDownA1Alarm.Value = (Decimal)myEinstellungen.Einstellung.i16_A_Alarm_1;
-                numericUpDownA2Alarm.Value = (Decimal)myEinstellungen.Einstellung.i16_A_Alarm_2;
-                numericUpDownA3Alarm.Value = (Decimal)myEinstellungen.Einstellung.i16_A_Alarm_3;
-                numericUpDownEnergie.Value = (Decimal)myEinstellungen.Einstellung.i16_Energie_Alarm;
+                numericUpDownRxSpannung.Value = (Decimal)(myEinstellungen.Einstellung.i16_Rx_Spannung_Alarm * 0.01);
+                numericUpDownZellenSpannung.Value = (Decimal)(myEinstellungen.Einstellung.i16_Zellenspannung_Alarm * 0.01);
+                numericUpDownA1Alarm.Value = myEinstellungen.Einstellung.i16_A_Alarm_1;
+                numericUpDownA2Alarm.Value = myEinstellungen.Einstellung.i16_A_Alarm_2;
+                numericUpDownA3Alarm.Value = myEinstellungen.Einstellung.i16_A_Alarm_3;
+                numericUpDownEnergie.Value = myEinstellungen.Einstellung.i16_Energie_Alarm;
                 comboBox_A1Alarm_Richtung.Text = convertAx_Alarm_Richtung(myEinstellungen.Einstellung.u16_A_Alarm_Richtung_1);
                 comboBox_A2Alarm_Richtung.Text = convertAx_Alarm_Richtung(myEinstellungen.Einstellung.u16_A_Alarm_Richtung_2);
                 comboBox_A3Alarm_Richtung.Text = convertAx_Alarm_Richtung(myEinstellungen.Einstellung.u16_A_Alarm_Richtung_3);
@@ -427,11 +427,11 @@ namespace SM_UniLog_2_Tool
                 if (myEinstellungen.Einstellung.i16_rpm_min_Alarm == 0)
                     numericUpDownrpmmin.Value = 1000;
                 else
-                    numericUpDownrpmmin.Value = (Decimal)myEinstellungen.Einstellung.i16_rpm_min_Alarm * 100;
+                    numericUpDownrpmmin.Value = myEinstellungen.Einstellung.i16_rpm_min_Alarm * 100;
                 if (myEinstellungen.Einstellung.i16_rpm_max_Alarm == 0)
                     numericUpDownrpmmax.Value = 10000;
                 else
-                    numericUpDownrpmmax.Value = (Decimal)myEinstellungen.Einstellung.i16_rpm_max_Alarm * 100;
+                    numericUpDownrpmmax.Value = myEinstellungen.Einstellung.i16_rpm_max_Alarm * 100;
                 //M-Link
                 comboBoxMLinkAdresseSpannung.Text = ConvertMlink(myEinstellungen.Einstellung.u8_M_Link_Adresse_Spannung.ToString());
                 comboBoxMLinkAdresseStrom.Text = ConvertMlink(myEinstellungen.Einstellung.u8_M_Link_Adresse_Strom.ToString());
