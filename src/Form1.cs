@@ -139,7 +139,7 @@ namespace SM_UniLog_2_Tool
                     if ((myEinstellungen.Einstellung.u16_Firmwareversion != 0) && (myEinstellungen.Einstellung.u16_Firmwareversion % 100 < Convert.ToUInt16(new_version) % 100)
                         && (!File.Exists(lokale_Datei)))
                     {
-                        if (FlexibleMessageBox.Show("Wollen Sie Ihre aktuelle Firmwareversion v" + String.Format(ci, "{0:0.00}", Convert.ToDouble(myEinstellungen.Einstellung.u16_Firmwareversion.ToString()) / 100.0)
+                        if (FlexibleMessageBox.Show("Wollen Sie Ihre aktuelle Firmwareversion v" + String.Format(ci, "{0:0.00}", myEinstellungen.Einstellung.u16_Firmwareversion / 100.0)
                             + "\r\ndurch die neueste Firmwareversion v" + String.Format(ci, "{0:0.00}", new_version / 100.0) + " ersetzen?\r\n\r\n" + line_out,
                             "Es gibt eine neue Firmware für Ihren UniLog 2", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
@@ -183,7 +183,7 @@ namespace SM_UniLog_2_Tool
                             }
                             else
                             {
-                                MessageBox.Show("Ihre Version v" + String.Format(ci, "{0:0.00}", Convert.ToDouble(myEinstellungen.Einstellung.u16_Firmwareversion) / 100.0) + " ist aktuell.", "Keine neue Firmware Version gefunden!");
+                                MessageBox.Show("Ihre Version v" + String.Format(ci, "{0:0.00}", myEinstellungen.Einstellung.u16_Firmwareversion / 100.0) + " ist aktuell.", "Keine neue Firmware Version gefunden!");
                             }
                         }
                     }
@@ -817,7 +817,7 @@ namespace SM_UniLog_2_Tool
             foreach (string s in strings)
             {
                 if (s == cb.Text)
-                    return Convert.ToByte(i);
+                    return i;
 
                 i++;
             }
